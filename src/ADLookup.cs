@@ -58,8 +58,7 @@ namespace ADSIHunter
 
         public List<string> GroupsInDomain(string Domain)
         {
-            return Search(DomainDN(Domain), LdapConnection.SCOPE_SUB, "(objectClass=group)",
-                "sAMAccountName").Select(_Group => _Group.getAttribute("sAMAccountName").StringValue).ToList();
+            return Groups(Domain, "(objectClass=group)");
         }
 
         public List<ADUser> UsersInDomain(string Domain)
@@ -86,9 +85,7 @@ namespace ADSIHunter
             List<string> _Groups = new List<string>();
             foreach (LdapEntry _User in FindUser(Domain, User, "cn"))
             {
-                _Groups.AddRange(Search(DomainDN(Domain), LdapConnection.SCOPE_SUB,
-                    "(&(objectClass=group)(member=" + Escape(_User.DN) + "))", "sAMAccountName")
-                    .Select(_Group => _Group.getAttribute("sAMAccountName").StringValue));
+                _Groups.AddRange(Groups(Domain, "(&(objectClass=group)(member=" + Escape(_User.DN) + "))"));
             }
             return _Groups;
         }
@@ -148,6 +145,12 @@ namespace ADSIHunter
         {
             return Search(DomainDN(Domain), LdapConnection.SCOPE_SUB,
                 "(&" + _UserFilter + "(sAMAccountName=" + Escape(User) + "))", Attributes);
+        }
+
+        private List<string> Groups(string Domain, string Filter)
+        {
+            return Search(DomainDN(Domain), LdapConnection.SCOPE_SUB, Filter, "sAMAccountName")
+                .Select(_Group => _Group.getAttribute("sAMAccountName").StringValue).ToList();
         }
 
         /// <summary>

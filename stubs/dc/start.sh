@@ -51,7 +51,7 @@ samba -s "$conf" -i -M single --option="server services = ldap" >"$dir/samba.log
 echo $! >"$dir/samba.pid"
 for _ in $(seq 60); do
     if answers; then
-        echo "stubs/dc: samba answers on port 389 (pid $(cat "$dir/samba.pid"))"
+        echo "stubs/dc: samba answers on port 389; stop it with: kill $(cat "$dir/samba.pid")"
         exit 0
     fi
     sleep 1
