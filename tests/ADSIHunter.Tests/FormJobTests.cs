@@ -17,6 +17,7 @@ namespace ADSIHunter.Tests
     {
         public const string Domain = "example.test";
         private readonly frmADSIHunter _Form = new frmADSIHunter();
+        private bool _Stuck;
 
         public FormJobTests()
         {
@@ -63,18 +64,30 @@ namespace ADSIHunter.Tests
         }
 
         /// <summary>
-        /// Acts on the dialog of type T, titled Title where one is given, once a modal loop shows it.
+        /// Acts on the dialog of type T, titled Title where one is given, once a modal loop shows
+        /// it; a dialog that the act leaves open is closed a second later and marks the test stuck.
         /// </summary>
-        private static void WhenShown<T>(Action<T> Act, string Title = null) where T : Form
+        private void WhenShown<T>(Action<T> Act, string Title = null) where T : Form
         {
             Timer _Timer = new Timer { Interval = 100 };
+            T _Dialog = null;
             _Timer.Tick += (_Sender, _Args) =>
             {
-                T _Dialog = Application.OpenForms.OfType<T>().FirstOrDefault(_Open => Title == null || _Open.Text == Title);
                 if (_Dialog != null)
                 {
                     _Timer.Dispose();
+                    if (_Dialog.Visible)
+                    {
+                        _Stuck = true;
+                        _Dialog.Close();
+                    }
+                    return;
+                }
+                _Dialog = Application.OpenForms.OfType<T>().FirstOrDefault(_Open => Title == null || _Open.Text == Title);
+                if (_Dialog != null)
+                {
                     Act(_Dialog);
+                    _Timer.Interval = 1000;
                 }
             };
             _Timer.Start();
@@ -176,6 +189,7 @@ namespace ADSIHunter.Tests
             Assert.Contains("Monday     ---------++++++++-------", _Shown);
             Assert.Contains("Sunday     ------------------------", _Shown);
             Assert.EndsWith("Click to close", _Shown);
+            Assert.False(_Stuck);
             Assert.False(_Box.Visible);
         }
 
@@ -232,6 +246,7 @@ namespace ADSIHunter.Tests
             });
             Call("mnuAbout_Click", null, EventArgs.Empty);
             Assert.Contains("ADSI Hunter .Net|Version 1.0.0", _About);
+            Assert.False(_Stuck);
 
             ListBox _Groups = Field<ListBox>("lbDomainGroups");
             int _Width = _Groups.Width, _Left = _Groups.Left;
