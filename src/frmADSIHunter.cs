@@ -434,7 +434,16 @@ namespace ADSIHunter
             int _FoundRow = -1;
             // The search text is used as a regular expression, so characters such as '.' or '*'
             // act as pattern syntax.
-            Regex _re = new Regex(SearchData, RegexOptions.IgnoreCase | RegexOptions.Compiled);
+            Regex _re;
+            try
+            {
+                _re = new Regex(SearchData, RegexOptions.IgnoreCase | RegexOptions.Compiled);
+            }
+            catch (ArgumentException)
+            {
+                // Text that is no valid pattern, such as an unbalanced bracket, matches nothing.
+                return _FoundRow;
+            }
             int _MaxRows = Tgt.Rows.Count;
             for (int _Row = 0; _Row < _MaxRows; _Row++)
             {
@@ -461,7 +470,16 @@ namespace ADSIHunter
         private int SearchLBFor(string SearchData, ListBox Tgt)
         {
             int _FoundRow = -1;
-            Regex _re = new Regex(SearchData, RegexOptions.IgnoreCase | RegexOptions.Compiled);
+            Regex _re;
+            try
+            {
+                _re = new Regex(SearchData, RegexOptions.IgnoreCase | RegexOptions.Compiled);
+            }
+            catch (ArgumentException)
+            {
+                // Text that is no valid pattern, such as an unbalanced bracket, matches nothing.
+                return _FoundRow;
+            }
             int _MaxRows = Tgt.Items.Count;
             for (int _Row = 0; _Row < _MaxRows; _Row++)
             {

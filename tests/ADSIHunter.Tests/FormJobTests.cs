@@ -233,6 +233,8 @@ namespace ADSIHunter.Tests
             Assert.Equal(-1, Call("SearchLBFor", "^nothing$", _Groups));
             Assert.Equal(RowOf(_Users, "alice"), Call("SearchDGFor", "ARCHER", _Users));
             Assert.Equal(-1, Call("SearchDGFor", "^nothing$", _Users));
+            Assert.Equal(-1, Call("SearchLBFor", "Sales (", _Groups));
+            Assert.Equal(-1, Call("SearchDGFor", "[alice", _Users));
         }
 
         [Fact]
