@@ -60,8 +60,6 @@ namespace ADSIHunter
                 .GetManifestResourceStream("ADSIHunter.Images.Hunter.ico"));
             pbDown.Image = Image.FromStream(this.GetType().Assembly
                 .GetManifestResourceStream("ADSIHunter.Images.arrow-down.png"));
-            pbDown.Image = Image.FromStream(this.GetType().Assembly
-                .GetManifestResourceStream("ADSIHunter.Images.arrow-down.png"));
             pbRightBottom.Image = Image.FromStream(this.GetType().Assembly
                 .GetManifestResourceStream("ADSIHunter.Images.arrow-right.png"));
             pbRightBottom2.Image = Image.FromStream(this.GetType().Assembly
