@@ -173,8 +173,7 @@ namespace ADSIHunter
                 lbUserGroups.Items.AddRange(
                     adl.ListGroupsForUser(
                         lbDomains.SelectedItem.ToString(), _uname).ToArray());
-                List<string> _UserProperties = new List<string>();
-                _UserProperties = adl.ListUserProperties(
+                List<string> _UserProperties = adl.ListUserProperties(
                     lbDomains.SelectedItem.ToString(), _uname);
                 LoadUserProperties(_UserProperties);
                 SetCounters();
