@@ -199,29 +199,28 @@ namespace ADSIHunter
         {
             if (e.RowIndex >= 0)
             {
-                string _fmDug = dgGroupUsers.Rows[e.RowIndex].Cells[0].Value.ToString();
-                int _Ndg;
-                for (_Ndg = 0; _Ndg < dgDomainUsers.RowCount; _Ndg++)
+                string _LogonId = dgGroupUsers.Rows[e.RowIndex].Cells[0].Value.ToString();
+                int _Row;
+                for (_Row = 0; _Row < dgDomainUsers.RowCount; _Row++)
                 {
                     // Logon ids are compared ignoring case so a member row matches its domain user
                     // row regardless of casing.
-                    if (dgDomainUsers.Rows[_Ndg].Cells[0].Value.ToString().ToLower() == _fmDug.ToLower())
+                    if (dgDomainUsers.Rows[_Row].Cells[0].Value.ToString().ToLower() == _LogonId.ToLower())
                     {
                         break;
                     }
                 }
                 // The loop ends with the index equal to RowCount when no match is found; in that
                 // case the domain grid is left unchanged.
-                if (_Ndg >= dgDomainUsers.RowCount)
+                if (_Row >= dgDomainUsers.RowCount)
                 {
                     return;
                 }
-                dgDomainUsers.Rows[_Ndg].Selected = true;
-                dgDomainUsers.FirstDisplayedScrollingRowIndex = _Ndg;
-                DataGridViewCellEventArgs _DG = new DataGridViewCellEventArgs(0, _Ndg);
+                dgDomainUsers.Rows[_Row].Selected = true;
+                dgDomainUsers.FirstDisplayedScrollingRowIndex = _Row;
                 // Reuses the domain grid's click handler so the user's groups and properties load
                 // just as they would from a direct click.
-                dgDomainUsers_CellClick(sender, _DG);
+                dgDomainUsers_CellClick(sender, new DataGridViewCellEventArgs(0, _Row));
                 SetCounters();
             }
         }
