@@ -22,7 +22,7 @@ namespace ADSIHunter
         /// Window message and scroll-code values are used with SendMessage; the horizontal and
         /// vertical codes share the same numbers.
         /// </summary>
-        const int WM_SCROLL = 0x114;
+        const int WM_HSCROLL = 0x114;
         const int WM_VSCROLL = 0x0115;
 
         const int SB_LINELEFT = 0;
@@ -35,8 +35,8 @@ namespace ADSIHunter
         const int SB_LINEDOWN = 1;
         const int SB_PAGEUP = 2;
         const int SB_PAGEDOWN = 3;
-        const int SB_PAGETOP = 6;
-        const int SB_PAGEBOTTOM = 7;
+        const int SB_TOP = 6;
+        const int SB_BOTTOM = 7;
         const int SB_ENDSCROLL = 8;
         #endregion Constants
 
