@@ -430,16 +430,7 @@ namespace ADSIHunter
             int _FoundRow = -1;
             // The search text is used as a regular expression, so characters such as '.' or '*'
             // act as pattern syntax.
-            Regex _re;
-            try
-            {
-                _re = new Regex(SearchData, RegexOptions.IgnoreCase | RegexOptions.Compiled);
-            }
-            catch (ArgumentException)
-            {
-                // Text that is no valid pattern, such as an unbalanced bracket, matches nothing.
-                return _FoundRow;
-            }
+            Regex _re = SearchPattern(SearchData);
             int _MaxRows = Tgt.Rows.Count;
             for (int _Row = 0; _Row < _MaxRows; _Row++)
             {
@@ -466,16 +457,7 @@ namespace ADSIHunter
         private int SearchLBFor(string SearchData, ListBox Tgt)
         {
             int _FoundRow = -1;
-            Regex _re;
-            try
-            {
-                _re = new Regex(SearchData, RegexOptions.IgnoreCase | RegexOptions.Compiled);
-            }
-            catch (ArgumentException)
-            {
-                // Text that is no valid pattern, such as an unbalanced bracket, matches nothing.
-                return _FoundRow;
-            }
+            Regex _re = SearchPattern(SearchData);
             int _MaxRows = Tgt.Items.Count;
             for (int _Row = 0; _Row < _MaxRows; _Row++)
             {
@@ -486,6 +468,22 @@ namespace ADSIHunter
                 }
             }
             return _FoundRow;
+        }
+
+        /// <summary>
+        /// Returns the search text as a pattern that ignores case; text that is no valid pattern,
+        /// such as an unbalanced bracket, gives a pattern that matches nothing.
+        /// </summary>
+        private static Regex SearchPattern(string SearchData)
+        {
+            try
+            {
+                return new Regex(SearchData, RegexOptions.IgnoreCase | RegexOptions.Compiled);
+            }
+            catch (ArgumentException)
+            {
+                return new Regex("(?!)");
+            }
         }
 
         private void SetCounters()
